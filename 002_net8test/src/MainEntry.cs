@@ -1,10 +1,7 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Text;
 
 namespace net8test;
-
-using static net8test.assembly.BuildInfo;
 
 public class MainEntry
 {
